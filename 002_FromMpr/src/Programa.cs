@@ -1,4 +1,5 @@
 using System;
+using FromMpr;
 using System.Collections.Generic;
 using System.IO;
 

@@ -1,4 +1,5 @@
 using System;
+using FromMpr;
 using System.Collections.Generic;
 using System.IO;
 
@@ -204,7 +205,7 @@ class ProgramaFresado
 					{
 						if (recorrido.Tramos[j].IdTramo <= inicio)
 						{
-							if (inicio > final && recorrido.Tramos[j].IdTramo <= final || inicio <= final)
+							if (inicio > final && recorrido.Tramos[j].IdTramo > final || inicio <= final)
 							{
 								// Empty coordinates are filled from the last known value, as in
 								// the forward pass.
