@@ -301,7 +301,7 @@ namespace NetHelper
             }
             return nullvalue;
         }
-        public static bool IsNullOrEmptyString(object value)
+        public static bool IsNullOrEmptyString(this object value)
         {
             return value == null || value is DBNull || (value is string && value.ToString().Trim().Length == 0);
         }
@@ -385,7 +385,7 @@ namespace NetHelper
         {
             return s1 != null && s2 != null && s1.EndsWith(s2, StringComparison.CurrentCultureIgnoreCase);
         }
-        public static bool EqualsNoCase(string s1, string s2)
+        public static bool EqualsNoCase(this string s1, string s2)
         {
             if (s1 != null)
                 return s2 != null && s1.Equals(s2, StringComparison.CurrentCultureIgnoreCase);
@@ -614,7 +614,7 @@ namespace NetHelper
         /// gives an empty array. A trailing delimiter does not add an empty last field, because l
         /// is already empty by then.
         /// </summary>
-        public static string[] SplitByDelimiter(string l, char delim)
+        public static string[] SplitByDelimiter(this string l, char delim)
         {
             List<string> ret = new List<string>();
             while (!string.IsNullOrEmpty(l))
@@ -713,7 +713,7 @@ namespace NetHelper
         /// Doubles, floats and decimals use the invariant culture. Dates use the fixed
         /// yyyyMMddHHmmss form. TimeSpans are written as hh:mm:ss, which leaves out the days.
         /// </summary>
-        public static string ToStringInvariant(object v)
+        public static string ToStringInvariant(this object v)
         {
             if (H.IsNullOrDBNull(v)) return null;
             if (v is double) return ((double)v).ToString(CultureInfo.InvariantCulture);
@@ -1116,7 +1116,7 @@ namespace NetHelper
                     return o;
             }
         }
-        public static string[] SimpleSplitByDelim(string full, char delim)
+        public static string[] SimpleSplitByDelim(this string full, char delim)
         {
             if (full == null)
                 return null;
