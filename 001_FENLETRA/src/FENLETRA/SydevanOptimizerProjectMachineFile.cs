@@ -84,8 +84,8 @@ namespace FENLETRA {
         public void CheckFeatures(TELRARA.FeatureLogs featureLogs, TELRARA.OptimizationType optimizationType)
         {
             FeatureMappings.CheckFeatures(
-                nodeTag: "MCH",
-                propertyToFeatureName: new System.Collections.Generic.Dictionary<string, object>
+                id: "MCH",
+                mapnames: new System.Collections.Generic.Dictionary<string, object>
                 {
                     { nameof(MAATBEPL), MAATBEPL },
                     { nameof(KOPSND), KOPSND },

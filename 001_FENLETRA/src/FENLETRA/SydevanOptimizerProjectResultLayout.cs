@@ -337,7 +337,7 @@ namespace FENLETRA
         /// <param name="bAlsoRearTrim">
         /// also do the rear trim
         /// </param>
-        public bool TrimToScrap(bool bAlsoRearTrim)
+        public bool TrimToScrap(bool bAlsoRearTrim = false)
         {
             bool result = false;
             if (LayTrimToScrap == 0)

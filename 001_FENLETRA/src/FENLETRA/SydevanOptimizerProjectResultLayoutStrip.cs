@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
 using System.Xml.Serialization;
-using static NetHelper;
+using NetHelper;
 using System.Diagnostics.CodeAnalysis;
 
 namespace FENLETRA

@@ -239,7 +239,7 @@ namespace FENLETRA {
             ResElapsTime = telrara.TotalOptimizationTime.ToString();
             ResNofLay = telrara.NofLayouts; ResNofLaySpecified = true;
             var stats =
-                converter.OptimizationTypeFromFENLETRA == OptimizationType.RollsOrProfiles
+                converter.OptimizationTypeFromFENLETRA == TELRARA.OptimizationType.length
                     ? telrara.statistics?.Bar?.global
                     : telrara.statistics?.Sheet?.global;
 

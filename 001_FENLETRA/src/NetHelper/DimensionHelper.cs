@@ -149,7 +149,7 @@ namespace NetHelper
 		public ulong ToUInt64(
 		IFormatProvider provider) => ((IConvertible)Value).ToUInt64(provider);
 		public Single ToSingle(IFormatProvider provider) => ((IConvertible)Value).ToSingle(provider);
-		public Double ToDouble(IFormatProvider provider) => ((IConvertible)Value).ToDouble(provider);
+		public Double ToDouble(IFormatProvider provider = null) => ((IConvertible)Value).ToDouble(provider);
 		public Decimal ToDecimal(
 		IFormatProvider provider) => ((IConvertible)Value).ToDecimal(provider);
 		public DateTime ToDateTime(IFormatProvider provider) => ((IConvertible)Value).ToDateTime(provider);

@@ -74,7 +74,7 @@ namespace NetHelper
         /// way, and then sets v1 to newOriginalValue. v1 is reset even when writing v2 fails. When
         /// v1 is null or missing, nothing changes.
         /// </summary>
-        public static bool MoveProperty(this object o, string v1, string v2, object newOriginalValue, CheckObjectValue del = null)
+        public static bool MoveProperty(this object o, string v1, string v2, object newOriginalValue = null, CheckObjectValue del = null)
         {
             object v = o.GetPropertyValue(v1);
             if (v != null)
@@ -901,7 +901,7 @@ namespace NetHelper
                     return OrientationXY.XY;
             }
         }
-        public static double[] ToDoubleArray(string delim_str, char delim = ';')
+        public static double[] ToDoubleArray(this string delim_str, char delim = ';')
         {
             if (!string.IsNullOrEmpty(delim_str))
             {
@@ -1226,7 +1226,7 @@ namespace NetHelper
             return Path.Combine(string.IsNullOrEmpty(newfolder) ? Path.GetDirectoryName(path) : newfolder, f);
         }
 
-        public static string TrimCurlBrackets(string s)
+        public static string TrimCurlBrackets(this string s)
         {
             return s?.TrimStart('{')?.TrimEnd('}');
         }

@@ -351,13 +351,13 @@ namespace TELRARA {
 	}
 	public class Material2D:Material {
 		internal void ValidateSheetGrain(InputValidations inputValidations) {
-			if (Stock?.FirstOrDefault(s => s.Value.grain != SheetGrain.undefined).Value != null) {
+			if (Stock?.FirstOrDefault(s => s.Value.grain != SheetGrain.No).Value != null) {
 				int changedSheets = 0;
 				// Only reached when at least one sheet already has a grain: then every sheet with
 				// undefined grain is set to L and the count is reported. If no sheet has a grain,
 				// nothing changes.
 				Stock.ForEach(s => {
-					if (s.grain == SheetGrain.undefined) {
+					if (s.grain == SheetGrain.No) {
 						s.grain = SheetGrain.L;
 						changedSheets++;
 					}

@@ -3,7 +3,7 @@ using FENLETRA;
 using System;
 using System.Linq;
 using System.Xml.Serialization;
-using static TELRARA.NetHelper;
+using NetHelper;
 using static TELRARA.Project;
 
 namespace TELRARA

@@ -7,6 +7,7 @@ using JsonSubTypes;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using NetHelper;
 
 namespace TELRARA
 {
@@ -283,7 +284,7 @@ namespace TELRARA
                         yield = (double)properties.ResYield,
                         usage = new StatsSurface()
                         {
-                            unit = converter.unit.ToString() + ((converter.OptimizationTypeFromFENLETRA==OptimizationType.Oned)?"":"²"),
+                            unit = converter.unit.ToString() + ((converter.OptimizationTypeFromFENLETRA==OptimizationType.length)?"":"²"),
                             net = converter.Square(properties.ResNet),
                             gross = converter.Square(properties.ResGross),
                             offcut = converter.Square(properties.ResRest),
@@ -460,9 +461,9 @@ namespace TELRARA
         /// Checks the request, converts the XML and returns the text written to the error writer in
         /// errors.
         /// </summary>
-        public static R41TELRARA.FENLETRA2TELRARAData ConvertR41XML2TELRARA(R41TELRARA.FENLETRA2TELRARAData data)
+        public static FENLETRA2TELRARAData ConvertR41XML2TELRARA(FENLETRA2TELRARAData data)
         {
-            R41TELRARA.FENLETRA2TELRARAData ret = new R41TELRARA.FENLETRA2TELRARAData(data, "ASFJ");
+            FENLETRA2TELRARAData ret = new FENLETRA2TELRARAData(data, "ASFJ");
             if (ret.IsValid)
             {
                 StringBuilder sb = new StringBuilder();
@@ -474,9 +475,9 @@ namespace TELRARA
 
             return ret;
         }
-        public static R41TELRARA.FENLETRA2TELRARAData ConvertTELRARA2R41XML(R41TELRARA.FENLETRA2TELRARAData data)
+        public static FENLETRA2TELRARAData ConvertTELRARA2R41XML(FENLETRA2TELRARAData data)
         {
-            R41TELRARA.FENLETRA2TELRARAData ret = new R41TELRARA.FENLETRA2TELRARAData(data, "XML");
+            FENLETRA2TELRARAData ret = new FENLETRA2TELRARAData(data, "XML");
             if (ret.IsValid)
             {
                 StringBuilder sb = new StringBuilder();
@@ -572,7 +573,7 @@ namespace TELRARA
                             telrara = MergeTELRARAData(telrara, sourceTelraraPath);
                             if (telrara != null)
                             {
-                                string mergedPath = NetHelper.H.SuffixToPathName( NetHelper.H.ChangePath(sourceTelraraPath, extension: "ASFJ"), NetHelper.H.Coalescence(telraraSuffix, "_merged" ) );
+                                string mergedPath = NetHelper.H.SuffixToPathName( NetHelper.H.ChangePath(sourceTelraraPath, null, "ASFJ"), NetHelper.H.Coalescence(telraraSuffix, "_merged" ) );
                                 telrara.Save(mergedPath);
                             }
                         }
@@ -707,9 +708,9 @@ namespace TELRARA
         /// <summary>
         /// asfdata is always assigned, and is null when the request is invalid or parsing throws.
         /// </summary>
-        public static R41TELRARA.FENLETRA2TELRARAData GetTELRARAData(R41TELRARA.FENLETRA2TELRARAData data, out TELRARAData asfdata)
+        public static FENLETRA2TELRARAData GetTELRARAData(FENLETRA2TELRARAData data, out TELRARAData asfdata)
         {
-            R41TELRARA.FENLETRA2TELRARAData ret = new R41TELRARA.FENLETRA2TELRARAData(data, "ASFJ");
+            FENLETRA2TELRARAData ret = new FENLETRA2TELRARAData(data, "ASFJ");
             if (ret.IsValid)
             {
                 StringBuilder sb = new StringBuilder();
@@ -748,7 +749,7 @@ namespace TELRARA
             return ret;
         }
 
-        public static R41TELRARA.FENLETRA2TELRARAData GetTELRARAStatus(R41TELRARA.FENLETRA2TELRARAData data)
+        public static FENLETRA2TELRARAData GetTELRARAStatus(FENLETRA2TELRARAData data)
         {
             return GetTELRARAData(data, out TELRARAData _);
         }

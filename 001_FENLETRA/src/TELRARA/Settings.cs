@@ -153,8 +153,8 @@ namespace TELRARA
 
 
       // The reference point is taken from the first layout only; with no project or layouts it
-      // falls back to LeftBelow.
-      var refpos = Project?.layouts?.GetAll()?.FirstOrDefault()?.originPosition ?? OriginPosition.LeftBelow;
+      // falls back to bottomLeft.
+      var refpos = Project?.layouts?.GetAll()?.FirstOrDefault()?.originPosition ?? OriginPosition.bottomLeft;
 
 
       set.LOCSTS.DecL = dec;

@@ -69,7 +69,7 @@ namespace TELRARA
 			};
 			smallOffcutQualification = smallOffcut;
 			bigOffcutQualification = bigOffcut;
-			specifics = NetHelper.StringList.From(s.SheetSpecific, separator: ';');
+			specifics = NetHelper.StringList.From(s.SheetSpecific, delim: ';');
 			supplier = s.SheetLOT;
 			sheetsFileName = c.R41Project?.GetSheetsFile(s.SheetFNo)?.SheetFName;
 			// A zero book height is turned into an unlimited one, so 0 never means "no books may
@@ -136,7 +136,7 @@ namespace TELRARA
 			};
 			smallOffcutQualification = smallOffcut;
 			bigOffcutQualification = bigOffcut;
-			specifics = NetHelper.StringList.From(NetHelper.FormulaField.StringFromFENLETRA(s.SheetSpecific), separator: ';');
+			specifics = NetHelper.StringList.From(NetHelper.FormulaField.StringFromFENLETRA(s.SheetSpecific), delim: ';');
 			supplier = NetHelper.FormulaField.StringFromFENLETRA(s.SheetLOT);
 			sheetsFileName = ((SydevanOptimizerProjectSheetFile)s.Parent)?.SheetFName;
 			maxBookHeight = NetHelper.Dimension.InfiniteOn0(c?.FromR41Dim(s.SheetMachBookH));
@@ -253,7 +253,7 @@ namespace TELRARA
 			string materialReference = NetHelper.FormulaField.StringFromFENLETRA(s.SheetMat);
 			// The material is only auto-created for records that will become sheets, but an
 			// existing material still takes its properties from the record below.
-			Material m = c.Project?.GetMaterial(materialReference, c.OptimizationTypeFromFENLETRA, autoCreate: !bSkipThisMaterial);
+			Material m = c.Project?.GetMaterial(materialReference, c.OptimizationTypeFromFENLETRA, bAddIfNotExist: !bSkipThisMaterial);
 
 			if (m != null)
 				m.UpdatePropertiesFromSheet(s, c);
@@ -456,7 +456,7 @@ namespace TELRARA
 					throw new NotImplementedException($"Optimization type {c.OptimizationTypeFromFENLETRA} is not supported");
 			}
 			a.Project = c.Project;
-			a.Material = c.Project?.GetMaterial(s.Material.Material, c.OptimizationTypeFromFENLETRA, autoCreate: true);
+			a.Material = c.Project?.GetMaterial(s.Material.Material, c.OptimizationTypeFromFENLETRA, bAddIfNotExist: true);
 			return a;
 		}
 
@@ -477,7 +477,7 @@ namespace TELRARA
 					throw new NotImplementedException($"Optimization type {c.OptimizationTypeFromFENLETRA} is not supported");
 			}
 			a.Project = c.Project;
-			a.Material = c.Project?.GetMaterial(s.Material, c.OptimizationTypeFromFENLETRA, autoCreate: true);
+			a.Material = c.Project?.GetMaterial(s.Material, c.OptimizationTypeFromFENLETRA, bAddIfNotExist: true);
 			return a;
 		}
 	}

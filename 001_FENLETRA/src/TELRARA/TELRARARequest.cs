@@ -93,7 +93,7 @@ namespace TELRARA
             }
         }
 
-        public Cluster GetCluster(string name) => clusterProperties?.GetValue(name);
+        public Cluster GetCluster(string name) => (Cluster)clusterProperties?.GetValue(name);
 
         public Cluster AddOrGetClust(Cluster c)
         {

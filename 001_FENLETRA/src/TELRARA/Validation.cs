@@ -2,7 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Newtonsoft.Json;
-using static TELRARA.NetHelper;
+using Microsoft.Extensions.Logging;
+using NetHelper;
 
 namespace TELRARA
 {
