@@ -43,19 +43,20 @@ namespace FENLETRA {
         #region read, write and merge
 
         /// <summary>
-        /// Null when the file can't be read as a project; every child then knows its project.
+        /// Null when the file doesn't hold a project (a missing file throws); every child then
+        /// knows its project.
         /// </summary>
         public static SydevanOptimizerProject FromXMLPath(string path) {
-            try {
-                using (StreamReader reader = new StreamReader(path)) {
+            using (StreamReader reader = new StreamReader(path)) {
+                try {
                     SydevanOptimizerProject p = (SydevanOptimizerProject)new XmlSerializer(typeof(SydevanOptimizerProject)).Deserialize(reader);
                     p.ValidateOnRead();
                     return p;
                 }
-            }
-            catch (Exception e) {
-                LoggingTime.Logger.LogError(e, "FromXMLPath " + path);
-                return null;
+                catch (InvalidOperationException e) {
+                    LoggingTime.Logger.LogError(e, "FromXMLPath " + path);
+                    return null;
+                }
             }
         }
 

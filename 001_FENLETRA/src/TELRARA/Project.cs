@@ -114,9 +114,14 @@ namespace TELRARA
         /// caller.
         /// </summary>
         public static Project FromJsonFile(string path, TELRARADataType telraraDataType = TELRARADataType.direct)
-            => H.FileExists(path)
-            ? FromJson(System.IO.File.ReadAllText(path), telraraDataType)?.telraraProject
-            : null;
+        {
+            if (!H.FileExists(path)) return null;
+            string json = System.IO.File.ReadAllText(path);
+            // A result saved as a reply or request keeps its project under telraraProject.
+            if (telraraDataType == TELRARADataType.direct && !string.IsNullOrEmpty(json) && Newtonsoft.Json.Linq.JObject.Parse(json).ContainsKey("telraraProject"))
+                telraraDataType = TELRARADataType.reply;
+            return FromJson(json, telraraDataType)?.telraraProject;
+        }
 
         /// <summary>
         /// Returns null for null or empty text. In request mode a body with no project yields an
