@@ -37,6 +37,7 @@ public class NetHelperTests
     [Fact]
     public void Dimension_ReadsDecimalAndFractionalNotation()
     {
+        Dimension.defaultNumberNotation = NumberNotation.Decimal;
         Assert.Equal(1.5, new Dimension("1 1/2").Value, 6);
         Assert.Equal("0.5", new Dimension("1/2").Text);
         Assert.Equal(2.25, new Dimension("2.25").Value, 6);

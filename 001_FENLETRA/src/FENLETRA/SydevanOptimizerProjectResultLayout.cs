@@ -393,7 +393,7 @@ namespace FENLETRA
             if (!HasTrims && (StripsTree != null) && !IsHeadCutPattern)
             {
                 LevelTrims lt = new LevelTrims(this, StripsTree);
-                lt.UpdateLayoutTrims(true, true);
+                if (lt.UpdateLayoutTrims(true, true)) newTrimLayout++;
             }
             if (newTrimLayout > 0) SyncStripList();
             return newTrimLayout > 0;

@@ -259,11 +259,6 @@ namespace TELRARA
         LayTimeSpecified = cutTime.HasValue,
         SVG = drawing            // string (blob)	 	
       };
-      // Trims are calculated after all fields are filled, because they are derived from them.
-      if (bCalcTrims)
-      {
-        r41Layout.CalculateTrims();
-      }
       var Thick = Machine?.CommonCutThick;
 
       r41Layout.LayCutThick = Thick ?? 0;

@@ -362,7 +362,7 @@ namespace TELRARA
 
         [JsonIgnore] public bool HasInputProperties => settings?.inputProperties?.Count > 0;
 
-        [JsonIgnore] public bool HasLayoutsWithoutInputData => layouts != null && materials == null;
+        [JsonIgnore] public bool HasLayoutsWithoutInputData => layouts != null && materials?.GetAll()?.Any() != true;
 
         [JsonIgnore] public string Name => settings?.name;
 

@@ -37,6 +37,9 @@ namespace TELRARA
 			var ly = base.ToFENLETRA(c, LayNo, bCalcTrims);
 			// A layout without cuts is written with only the base fields.
 			cuts?.ToFENLETRA(ly, c);
+			// Trims are calculated after the strips are filled, because they are derived from them.
+			if (bCalcTrims)
+				ly.CalculateTrims();
 			return ly;
 		}
 
