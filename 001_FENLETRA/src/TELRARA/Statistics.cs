@@ -16,7 +16,7 @@ namespace TELRARA
         public abstract bool TryGetValue(string material, out MaterialStats stats);
 
         [JsonIgnore]
-        public abstract MaterialStats this[string material] { get; set; }
+        public abstract MaterialStats this[string material] { set; }
     }
 
     public class Statistics1D : Statistics
@@ -33,7 +33,6 @@ namespace TELRARA
 
         public override MaterialStats this[string material]
         {
-            get => TryGetValue(material, out MaterialStats s) ? s : null;
             set
             {
                 if (materials == null) materials = new Dictionary<string, MaterialStats1D>();
@@ -54,7 +53,6 @@ namespace TELRARA
 
         public override MaterialStats this[string material]
         {
-            get => TryGetValue(material, out MaterialStats s) ? s : null;
             set
             {
                 if (materials == null) materials = new Dictionary<string, MaterialStats>();
