@@ -99,8 +99,9 @@ namespace FENLETRA {
             if (Result == null)
                 Result = new SydevanOptimizerProjectResult();
             Result.LayoutList = telrara.GetR41Layouts(c)?.ToArray();
-            if (telrara.materials?.GetAll()?.Any() == true)
-                Result.MATRESList = telrara.materials.GetAll().Select(m => m.ToR41MatRes(c)).ToArray();
+            List<Material> materials = telrara.materials?.GetAll()?.ToList();
+            if (materials?.Count > 0)
+                Result.MATRESList = materials.Select(m => m.ToR41MatRes(c)).ToArray();
             if (Result.ResultProperties == null)
                 Result.ResultProperties = new SydevanOptimizerProjectResultResultProperties();
             Result.ResultProperties.UpdateFromTELRARA(telrara, c);
@@ -119,7 +120,7 @@ namespace FENLETRA {
             // Only the edges that parts or sheets use are checked.
             HashSet<string> usedEdges = new HashSet<string>(
                 (PartCollection ?? new SydevanOptimizerProjectPartFile[0]).Where(f => f.PartList != null).SelectMany(f => f.PartList)
-                    .SelectMany(p => new object[] { p.PartEdge1, p.PartEdge2, p.PartEdge3, p.PartEdge4 }.Select(e => FormulaField.StringFromFENLETRA(e)))
+                    .SelectMany(p => new[] { p.PartEdge1ID, p.PartEdge2ID, p.PartEdge3ID, p.PartEdge4ID })
                 .Concat((SheetCollection ?? new SydevanOptimizerProjectSheetFile[0]).Where(f => f.SheetList != null).SelectMany(f => f.SheetList)
                     .SelectMany(s => new[] { FormulaField.StringFromFENLETRA(s.SheetEDGE1), FormulaField.StringFromFENLETRA(s.SheetEDGE2) }))
                 .Where(e => !string.IsNullOrEmpty(e)));
