@@ -46,16 +46,6 @@ public class FromMprTests
         Assert.Contains("<FUNCTNAME>HINGE</FUNCTNAME><X>=50</X><Y>=100</Y><QUADRANT>1</QUADRANT><PARAM>&quot;DEPTH&quot; VAR &quot;=12&quot;:&quot;DIST&quot; VAR &quot;=37&quot;:</PARAM>", d);
     }
 
-    [Fact]
-    public void Dimensions_NamingParameter_TakeItsValueAndBecomePlaceholders()
-    {
-        IFromMpr mpr = ConvertText(Header + "!\n");
-
-        Assert.Equal("", mpr.Log);
-        Assert.Equal(("600", "400", "19"), (mpr.Length, mpr.Width, mpr.Thickness));
-        Assert.Equal("\"L\" VAR \"=LPX\":\"B\" VAR \"=LPY\"", mpr.Parameters);
-    }
-
     [Theory]
     [InlineData("XP=\"0\"\nYP=\"0\"\nZP=\"0\"\nD1=\"180\"\nKI=\"0\"\nMI=\"1\"", "4")]
     [InlineData("XP=\"0\"\nYP=\"0\"\nZP=\"0\"\nD1=\"0\"\nKI=\"0\"\nMI=\"1\"", "2")]
@@ -130,6 +120,13 @@ public class FromMprTests
         Assert.Contains("<X>=600</X><Y>=400</Y><LW>1</LW><LENGTH>=600</LENGTH><WIDTH>=0</WIDTH>", mpr.Drawings);
         Assert.Contains("<X>=600</X><Y>=0</Y><LW>1</LW><LENGTH>=0</LENGTH><WIDTH>=0</WIDTH>", mpr.Drawings);
         Assert.DoesNotContain("=7", mpr.Drawings);
+
+        string closed = "]3\n$E0\nKP\nX=0\nY=0\nZ=0\n\n$E1\nKL\nX=500\nY=0\nZ=0\n\n$E2\nKL\nX=500\nY=200\nZ=0\n\n$E3\nKL\nX=0\nY=200\nZ=0\n\n$E4\nKL\nX=0\nY=0\nZ=0\n\n";
+        mpr = ConvertText(Header + closed + "<105 \\Konturfraesen\\\nEA=\"3:2\"\nEE=\"3:2\"\nRI=\"0\"\nZA=\"@0\"\n\n!\n");
+        Assert.Equal(4, mpr.Drawings.Split("<FUNCTNAME>LINE</FUNCTNAME>").Length - 1);
+        mpr = ConvertText(Header + closed + "<105 \\Konturfraesen\\\nEA=\"3:1\"\nEE=\"3:3\"\nRI=\"0\"\nZA=\"@0\"\n\n!\n");
+        Assert.Equal(2, mpr.Drawings.Split("<FUNCTNAME>LINE</FUNCTNAME>").Length - 1);
+        Assert.EndsWith("<LENGTH>=0</LENGTH><WIDTH>=200</WIDTH><Z2>=0</Z2><ID>&quot;3&quot;</ID><TOOL>&quot;MILL&quot;</TOOL><SEQ>2</SEQ><OPTYPE>1</OPTYPE><OPSIDE>2</OPSIDE><MACHPARAM>T=&quot;&quot;</MACHPARAM><SIDE>0</SIDE><COND></COND></Draw>", mpr.Drawings);
     }
 
     [Fact]

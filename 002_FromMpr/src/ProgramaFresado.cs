@@ -219,7 +219,7 @@ class ProgramaFresado
 					}
 					if (inicio <= final)
 						for (int j = recorrido.Tramos.Count - 1; j >= 1; j--)
-							if (recorrido.Tramos[j].IdTramo >= final)
+							if (recorrido.Tramos[j].IdTramo > final)
 							{
 								// Segment 1 has no usable predecessor on the wrap-around, so its
 								// far point is taken from the last segment, which equals the first

@@ -267,7 +267,7 @@ namespace TELRARA
                 x = new MachineHeadCut()
                 {
                     active = FormulaField.BoolFromFENLETRA(mch.KOPSND.MachHeadCut),
-                    bladeThickness = c.ToDimension(FormulaField.DoubleFromFENLETRA(mch.KOPSND.MachHeadScrap) + bladeThickness.Value),
+                    bladeThickness = new Dimension(c.Dim(FormulaField.DoubleFromFENLETRA(mch.KOPSND.MachHeadScrap)) + bladeThickness.Value),
                     headcutLeftoverPosition = LeftOverPosition.main,
                     parts = new MachineHeadCutParts()
                     {
@@ -289,7 +289,7 @@ namespace TELRARA
                 y = new MachineHeadCut()
                 {
                     active = FormulaField.BoolFromFENLETRA(mch.KOPSNL.MachHeadCut),
-                    bladeThickness = c.ToDimension(FormulaField.DoubleFromFENLETRA(mch.KOPSNL.MachHeadScrap) + bladeThickness.Value),
+                    bladeThickness = new Dimension(c.Dim(FormulaField.DoubleFromFENLETRA(mch.KOPSNL.MachHeadScrap)) + bladeThickness.Value),
                     headcutLeftoverPosition = LeftOverPosition.main,
                     parts = new MachineHeadCutParts()
                     {

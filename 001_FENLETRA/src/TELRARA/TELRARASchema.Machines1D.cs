@@ -14,7 +14,7 @@ namespace TELRARA
 		}
 		public Machine1D(FENLETRA.SydevanOptimizerProjectMachineFile mch, DimConverter c) : base(mch, c)
 		{
-			BladeThickness = new Dimension(mch.MachineFileProperties.BladeThick);
+			BladeThickness = c.ToDimension(mch.MachineFileProperties.BladeThick);
 			MachPartInFeedMinLength = PartFeedLength.Parse(mch.MachineFileProperties.MachPartInFeedMinLength);
 			MachPartOutFeedMinLength = PartFeedLength.Parse(mch.MachineFileProperties.MachPartOutFeedMinLength);
 		}
