@@ -60,11 +60,11 @@ public class NetHelperTests
     }
 
     [Fact]
-    public void PointD_VerticalStripMovesXAndHorizontalMovesY()
+    public void PointD_HorizontalStripMovesXAndVerticalMovesY()
     {
         PointD p = new PointD(10, 20);
 
-        Assert.True(p.GetOffset(Orientation.ver, 5).Equals(15, 20));
-        Assert.True(p.GetOffset(Orientation.hor, 5).Equals(10, 25));
+        Assert.True(p.GetOffset(Orientation.hor, 5).Equals(15, 20));
+        Assert.True(p.GetOffset(Orientation.ver, 5).Equals(10, 25));
     }
 }

@@ -89,8 +89,8 @@ namespace FENLETRA {
         }
 
         /// <summary>
-        /// Takes the layouts, statistics and errors of a TELRARA project into the result; the
-        /// input collections and settings stay as they are.
+        /// Takes the layouts, statistics, errors, produced parts and used sheets of a TELRARA
+        /// project into the result; the input collections and settings stay as they are.
         /// </summary>
         public void MergeResults(TELRARA.Project telrara) {
             DimConverter c = new DimConverter(this) { Project = telrara };
@@ -102,6 +102,10 @@ namespace FENLETRA {
             List<Material> materials = telrara.materials?.GetAll()?.ToList();
             if (materials?.Count > 0)
                 Result.MATRESList = materials.Select(m => m.ToR41MatRes(c)).ToArray();
+            List<Part> parts = telrara.GetParts();
+            Result.PartList?.ToList().ForEach(p => { p.PartProd = H.Int(parts?.FirstOrDefault(t => t.id == p.PartNo)?.producedQuantity); p.PartProdSpecified = true; });
+            List<Sheet> sheets = telrara.GetSheets();
+            Result.SheetList?.ToList().ForEach(s => { s.SheetUsed = sheets?.FirstOrDefault(t => t.id == s.Key)?.usedQuantity ?? 0; s.SheetUsedSpecified = true; });
             if (Result.ResultProperties == null)
                 Result.ResultProperties = new SydevanOptimizerProjectResultResultProperties();
             Result.ResultProperties.UpdateFromTELRARA(telrara, c);
@@ -208,13 +212,5 @@ namespace FENLETRA {
         [XmlIgnore] public bool PartJoinOnlyEqGrooving => Stk?.StkJoinGroove > 0;
 
         #endregion
-    }
-
-    public partial class SydevanOptimizerProjectProjectSettingsSTKSTS {
-        /// <summary>Level fill-up, beside StsBatchFU: any positive value allows transition sheets between levels.</summary>
-        public int StsLevelFU { get; set; }
-
-        /// <summary>Fill-up over levels and lots: any positive value allows transition sheets.</summary>
-        public int StsLLFU { get; set; }
     }
 }

@@ -118,6 +118,14 @@ namespace FENLETRA {
         
         private bool stsBatchFUFieldSpecified;
         
+        private int stsLevelFUField;
+        
+        private bool stsLevelFUFieldSpecified;
+        
+        private int stsLLFUField;
+        
+        private bool stsLLFUFieldSpecified;
+        
         private string stsPartGroupIdField;
         
         private int stsQuadrantFace0Field;
@@ -720,6 +728,48 @@ namespace FENLETRA {
             }
             set {
                 this.stsBatchFUFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int StsLevelFU {
+            get {
+                return this.stsLevelFUField;
+            }
+            set {
+                this.stsLevelFUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StsLevelFUSpecified {
+            get {
+                return this.stsLevelFUFieldSpecified;
+            }
+            set {
+                this.stsLevelFUFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int StsLLFU {
+            get {
+                return this.stsLLFUField;
+            }
+            set {
+                this.stsLLFUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StsLLFUSpecified {
+            get {
+                return this.stsLLFUFieldSpecified;
+            }
+            set {
+                this.stsLLFUFieldSpecified = value;
             }
         }
         

@@ -23,11 +23,11 @@ namespace NetHelper
             Y = p.Y;
         }
         /// <summary>
-        /// Any orientation other than ver moves Y.
+        /// Any orientation other than hor moves Y.
         /// </summary>
         public void Add(Orientation o, double offset)
         {
-            if (o == Orientation.ver)
+            if (o == Orientation.hor)
             {
                 X += offset;
             }
@@ -38,7 +38,7 @@ namespace NetHelper
         }
         public void Set(Orientation o, double v)
         {
-            if (o == Orientation.ver)
+            if (o == Orientation.hor)
             {
                 X = v;
             }

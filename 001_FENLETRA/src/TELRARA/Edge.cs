@@ -104,6 +104,7 @@ namespace TELRARA
       return new Edge
       {
         id = e.EdgeNo,
+        index = e.EdgeNo,
         id_string = e.EdgeID,
         name = e.EdgeID,
         description = e.EdgeDescr,
@@ -124,6 +125,7 @@ namespace TELRARA
       return new Edge
       {
         id = ++counter,
+        index = counter,
         id_string = FormulaField.StringFromFENLETRA(e.EdgeID),
         name = FormulaField.StringFromFENLETRA(e.EdgeID),
         description = FormulaField.StringFromFENLETRA(e.EdgeDescr),

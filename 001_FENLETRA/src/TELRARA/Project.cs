@@ -114,14 +114,9 @@ namespace TELRARA
         /// caller.
         /// </summary>
         public static Project FromJsonFile(string path, TELRARADataType telraraDataType = TELRARADataType.direct)
-        {
-            if (!H.FileExists(path)) return null;
-            string json = System.IO.File.ReadAllText(path);
-            // A result saved as a reply or request keeps its project under telraraProject.
-            if (telraraDataType == TELRARADataType.direct && !string.IsNullOrEmpty(json) && Newtonsoft.Json.Linq.JObject.Parse(json).ContainsKey("telraraProject"))
-                telraraDataType = TELRARADataType.reply;
-            return FromJson(json, telraraDataType)?.telraraProject;
-        }
+            => H.FileExists(path)
+            ? FromJson(System.IO.File.ReadAllText(path), telraraDataType)?.telraraProject
+            : null;
 
         /// <summary>
         /// Returns null for null or empty text. In request mode a body with no project yields an
@@ -261,6 +256,7 @@ namespace TELRARA
                         break;
                 }
                 mat.material = key;
+                mat.optimizationType = optimizationType;
                 // Index is the count of materials already held before this one is added, so a
                 // first material gets 0 and a third gets 2. The fallback of 1 applies only when
                 // GetAll yields null.
@@ -468,6 +464,7 @@ namespace TELRARA
             if (telraraResults != null)
             {
                 layouts = telraraResults.layouts;
+                layouts?.GetAll()?.ToList()?.ForEach(l => l?.ValidateOnRead(this));
                 statistics = telraraResults.statistics;
                 outputValidation = telraraResults.outputValidation;
                 metadata = telraraResults.metadata;
