@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using FromMpr;
 using Xunit;
@@ -41,21 +42,46 @@ public class FromMprTests
         Assert.Contains("<FUNCTNAME>ARC</FUNCTNAME><X>=600</X><Y>=0</Y><LW>1</LW><LENGTH>=600</LENGTH><WIDTH>=400</WIDTH><Z2>=LPZ-(5)</Z2><RADIUS>=200</RADIUS><DIR>=1</DIR>", d);
         Assert.Contains("<SEQ>1</SEQ>", d);
         Assert.Contains("<SEQ>3</SEQ><OPTYPE>1</OPTYPE><OPSIDE>0</OPSIDE><MACHPARAM>T=&quot;101&quot;</MACHPARAM>", d);
-        Assert.Contains("<FUNCTNAME>LINE</FUNCTNAME><X>=0</X><Y>=200</Y><LW>1</LW><LENGTH>=600</LENGTH><WIDTH>=200</WIDTH><Z2>=8</Z2><OPTYPE>1</OPTYPE><OPSIDE>2</OPSIDE><THICK>4</THICK>", d);
+        Assert.Contains("<FUNCTNAME>LINE</FUNCTNAME><X>=0</X><Y>=200</Y><LW>1</LW><LENGTH>=600</LENGTH><WIDTH>=200</WIDTH><Z2>=8</Z2><OPTYPE>1</OPTYPE><OPSIDE>2</OPSIDE><THICK>4</THICK><SIDE>0</SIDE><COND></COND>", d);
         Assert.Contains("<FUNCTNAME>CIRCLE</FUNCTNAME><X>=300</X><Y>=200</Y><LW>1</LW><RADIUS>=25</RADIUS>", d);
         Assert.Contains("<FUNCTNAME>HINGE</FUNCTNAME><X>=50</X><Y>=100</Y><QUADRANT>1</QUADRANT><PARAM>&quot;DEPTH&quot; VAR &quot;=12&quot;:&quot;DIST&quot; VAR &quot;=37&quot;:</PARAM>", d);
     }
 
+    [Fact]
+    public void Header_LengthAndWidthOfOneParameter_BothTakeItsValue()
+    {
+        IFromMpr mpr = ConvertText("[001\nL=\"600\"\n\n<100 \\WerkStck\\\nLA=\"L\"\nBR=\"L\"\nDI=\"19\"\n\n!\n");
+
+        Assert.Equal(("600", "600", "\"L\" VAR \"=LPY\""), (mpr.Length, mpr.Width, mpr.Parameters));
+    }
+
     [Theory]
-    [InlineData("XP=\"0\"\nYP=\"0\"\nZP=\"0\"\nD1=\"180\"\nKI=\"0\"\nMI=\"1\"", "4")]
+    [InlineData("XP=\"0\"\nYP=\"0\"\nZP=\"0\"\nD1=\"180.0\"\nKI=\"0\"\nMI=\"1\"", "4")]
     [InlineData("XP=\"0\"\nYP=\"0\"\nZP=\"0\"\nD1=\"0\"\nKI=\"0\"\nMI=\"1\"", "2")]
     [InlineData("XP=\"0\"\nYP=\"1\"\nZP=\"1\"\nD1=\"90\"\nKI=\"90\"\nMI=\"0\"", "4")]
     public void Origin_GivesQuadrant(string origin, string quadrant)
     {
-        IFromMpr mpr = ConvertText(Header + "<00 \\Nullpunkt\\\nNR=\"2\"\n" + origin + "\n\n<102 \\BohrVert\\\nXA=\"10\"\nYA=\"20\"\nDU=\"8\"\nKO=\"2\"\n\n!\n");
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            IFromMpr mpr = ConvertText(Header + "<00 \\Nullpunkt\\\nNR=\"2\"\n" + origin + "\n\n<102 \\BohrVert\\\nXA=\"10\"\nYA=\"20\"\nDU=\"8\"\nKO=\"2\"\n\n!\n");
 
-        Assert.Equal("", mpr.Log);
-        Assert.Contains("<QUADRANT>" + quadrant + "</QUADRANT><RADIUS>=4</RADIUS>", mpr.Drawings);
+            Assert.Equal("", mpr.Log);
+            Assert.Contains("<QUADRANT>" + quadrant + "</QUADRANT><RADIUS>=4</RADIUS>", mpr.Drawings);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+    }
+
+    [Fact]
+    public void Origin_UnknownCombination_FailsWith0101()
+    {
+        IFromMpr mpr = ConvertText(Header + "<00 \\Nullpunkt\\\nNR=\"2\"\nXP=\"0\"\nYP=\"0\"\nZP=\"0\"\nD1=\"45\"\nKI=\"0\"\nMI=\"0\"\n\n!\n");
+
+        Assert.StartsWith("0101: Origen Not Found", mpr.Log);
     }
 
     [Theory]
@@ -81,7 +107,7 @@ public class FromMprTests
     }
 
     [Theory]
-    [InlineData("50", "50", "25.05", "<FUNCTNAME>CIRCLE</FUNCTNAME>")]
+    [InlineData("50", "50", "25.05", "<FUNCTNAME>CIRCLE</FUNCTNAME><X>=1</X><Y>=2</Y><LW>1</LW><RADIUS>=25.05</RADIUS><Z2>=LPZ-(5)</Z2><MACHPARAM>T=&quot;&quot;</MACHPARAM>")]
     [InlineData("50", "50", "10", "<FUNCTNAME>RECTANGLE</FUNCTNAME><X>=1</X><Y>=2</Y><LW>2</LW><LENGTH>=50</LENGTH><WIDTH>=50</WIDTH><Z2>=LPZ-(5)</Z2><RADIUS>=10</RADIUS>")]
     [InlineData("L/2", "50", "25", "<FUNCTNAME>RECTANGLE</FUNCTNAME>")]
     public void Pocket_IsCircleOnlyWhenSquareWithHalfSideRadius(string length, string width, string radius, string expected)
@@ -124,6 +150,9 @@ public class FromMprTests
         string closed = "]3\n$E0\nKP\nX=0\nY=0\nZ=0\n\n$E1\nKL\nX=500\nY=0\nZ=0\n\n$E2\nKL\nX=500\nY=200\nZ=0\n\n$E3\nKL\nX=0\nY=200\nZ=0\n\n$E4\nKL\nX=0\nY=0\nZ=0\n\n";
         mpr = ConvertText(Header + closed + "<105 \\Konturfraesen\\\nEA=\"3:2\"\nEE=\"3:2\"\nRI=\"0\"\nZA=\"@0\"\n\n!\n");
         Assert.Equal(4, mpr.Drawings.Split("<FUNCTNAME>LINE</FUNCTNAME>").Length - 1);
+        string blank = "]4\n$E0\nKP\nX=0\nY=0\nZ=0\n\n$E1\nKL\nX=@0\nY=300\nZ=0\n\n$E2\nKL\nX=500\nY=@0\nZ=0\n\n";
+        mpr = ConvertText(Header + blank + "<105 \\Konturfraesen\\\nEA=\"4:0\"\nEE=\"4:2\"\nRI=\"1\"\nZA=\"@0\"\n\n!\n");
+        Assert.Contains("<X>=0</X><Y>=300</Y><LW>1</LW><LENGTH>=500</LENGTH>", mpr.Drawings);
         mpr = ConvertText(Header + closed + "<105 \\Konturfraesen\\\nEA=\"3:1\"\nEE=\"3:3\"\nRI=\"0\"\nZA=\"@0\"\n\n!\n");
         Assert.Equal(2, mpr.Drawings.Split("<FUNCTNAME>LINE</FUNCTNAME>").Length - 1);
         Assert.EndsWith("<LENGTH>=0</LENGTH><WIDTH>=200</WIDTH><Z2>=0</Z2><ID>&quot;3&quot;</ID><TOOL>&quot;MILL&quot;</TOOL><SEQ>2</SEQ><OPTYPE>1</OPTYPE><OPSIDE>2</OPSIDE><MACHPARAM>T=&quot;&quot;</MACHPARAM><SIDE>0</SIDE><COND></COND></Draw>", mpr.Drawings);

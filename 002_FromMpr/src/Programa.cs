@@ -85,11 +85,12 @@ class Programa
     private bool Leer(string Archivo)
     {
         ProgramaRecorrido recorrido = null;
+        StreamReader sr = null;
         try
         {
             string codigo;
 
-            StreamReader sr = new StreamReader(Archivo);
+            sr = new StreamReader(Archivo);
             linea = sr.ReadLine();
             while (linea != null)
             {
@@ -166,6 +167,7 @@ class Programa
                                     }
                                     else
                                     {
+                                        GrabaLog(Origen.Mensaje);
                                         return false;
                                     }
                                     break;
@@ -259,12 +261,11 @@ class Programa
                             case "117"://Mecanizar con herramienta de aterrajar
                             case "152"://encabezado para las macros
                                 linea = sr.ReadLine();
-                                // The first ReadLine discards the header line; the loop then skips
+                                // The first ReadLine moves past the header line; the loop then skips
                                 // body lines until the next section marker. A null line here
                                 // throws, which the outer catch turns into a logged failure.
                                 do
                                 {
-                                    linea = sr.ReadLine();
                                     if (Auxiliar.Left(linea, 1) == "[" || Auxiliar.Left(linea, 1) == "]" || Auxiliar.Left(linea, 1) == "!" || Auxiliar.Left(linea, 1) == "$")
                                     {
                                         break;
@@ -273,6 +274,7 @@ class Programa
                                     {
                                         break;
                                     }
+                                    linea = sr.ReadLine();
                                 } while (true);
                                 break;
                             case "181"://Zonas huecas rectangulares
@@ -300,7 +302,7 @@ class Programa
 
                 // Skips lines that start no known section; reaching end of file here stores the
                 // open path and ends the read normally.
-                while (Auxiliar.Left(linea, 1) != "[" && Auxiliar.Left(linea, 1) != "]" && Auxiliar.Left(linea, 1) != "$" && Auxiliar.Left(linea, 1) != "<")
+                while (linea != null && Auxiliar.Left(linea, 1) != "[" && Auxiliar.Left(linea, 1) != "]" && Auxiliar.Left(linea, 1) != "$" && Auxiliar.Left(linea, 1) != "<")
                 {
                     linea = codigo = sr.ReadLine();
                     if (codigo == null)
@@ -323,6 +325,10 @@ class Programa
             // codes, this one has no colon after it.
             GrabaLog("0002" + e.Message);
             return false;
+        }
+        finally
+        {
+            sr?.Close();
         }
         // Reached when a handler returned at end of file with linea null, so the open path is
         // stored here too.
@@ -350,19 +356,20 @@ class Programa
             // last match (LPZ over LPY over LPX) wins.
             foreach (Parametro parametro in this.Parametros.parametros)
             {
+                string valor = parametro.Valor;
                 if (this.largo == parametro.Nombre)
                 {
-                    this.largo = parametro.Valor;
+                    this.largo = valor;
                     parametro.Valor = "LPX";
                 }
                 if (this.ancho == parametro.Nombre)
                 {
-                    this.ancho = parametro.Valor;
+                    this.ancho = valor;
                     parametro.Valor = "LPY";
                 }
                 if (this.grueso == parametro.Nombre)
                 {
-                    this.grueso = parametro.Valor;
+                    this.grueso = valor;
                     parametro.Valor = "LPZ";
                 }
             }

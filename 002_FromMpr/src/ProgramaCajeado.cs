@@ -129,16 +129,16 @@ class ProgramaCajeado
             // since the circle test needs numbers.
             try
             {
-                decimal.Parse(this.largo);
-                decimal.Parse(this.ancho);
-                decimal.Parse(this.radio);
+                Auxiliar.StringToDecimal(this.largo);
+                Auxiliar.StringToDecimal(this.ancho);
+                Auxiliar.StringToDecimal(this.radio);
             }
             catch
             {
                 esNumerico = false;
             }
             // Equal sides and radius at half a side, each within 0.1, make a circle. Example: 50
-            // by 50 with radius 25.05 is a circle; the circle entry carries no depth or tool.
+            // by 50 with radius 25.05 is a circle; both forms carry the depth and tool.
             if (esNumerico && Auxiliar.IsEqual(Auxiliar.StringToDecimal(this.largo), Auxiliar.StringToDecimal(this.ancho), 0.1M)
                 && Auxiliar.IsEqual(Auxiliar.StringToDecimal(this.largo) / 2, Auxiliar.StringToDecimal(this.radio), 0.1M))
             {
@@ -147,6 +147,8 @@ class ProgramaCajeado
                 res += "<Y>=" + this.coordY + "</Y>";
                 res += "<LW>1</LW>";
                 res += "<RADIUS>=" + this.radio + "</RADIUS>";
+                res += "<Z2>=LPZ-(" + this.profundidad + ")</Z2>";
+                res += "<MACHPARAM>T=&quot;" + this.herramienta + "&quot;</MACHPARAM>";
             }
             else
             {

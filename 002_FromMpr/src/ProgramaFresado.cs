@@ -250,7 +250,7 @@ class ProgramaFresado
 
 	/// <summary>
 	/// Draws a segment forward, from the carried point to the segment's own end, and advances
-	/// coordX/coordY to that end for the next segment.
+	/// coordX/coordY to that end for the next segment; an empty end coordinate keeps the carried one.
 	/// </summary>
 	private void EscribirAdelante(ref string res, ProgramaTramo tramo, ref string coordX, ref string coordY, int IdRecorrido, ref int contador)
 	{
@@ -301,8 +301,8 @@ class ProgramaFresado
 						res += "<DIR>=1</DIR>";
 						break;
 				}
-			coordX = tramo.CoordX;
-			coordY = tramo.CoordY;
+			if (tramo.CoordX != "") coordX = tramo.CoordX;
+			if (tramo.CoordY != "") coordY = tramo.CoordY;
 			//ID
 			res += "<ID>&quot;" + IdRecorrido + "&quot;</ID>";
 			//TOOL

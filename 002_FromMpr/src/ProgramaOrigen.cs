@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 
 class ProgramaOrigen
@@ -33,54 +34,54 @@ class ProgramaOrigen
 						break;
 					case "XP":
 						XP = Auxiliar.Resultado(linea, '=');
-						// Numeric fields are normalised through decimal so "0.0" compares equal to
-						// "0"; unparsable text is kept as read.
-						try { XP = decimal.Parse(XP).ToString(); }
+						// Numeric fields are normalised through decimal, in invariant notation, so
+						// "0.0" compares equal to "0"; unparsable text is kept as read.
+						try { XP = Auxiliar.StringToDecimal(XP).ToString("G29", CultureInfo.InvariantCulture); }
 						catch {}
 						break;
 					case "XF":
 						XF = Auxiliar.Resultado(linea, '=');
-						try { XF = decimal.Parse(XF).ToString(); }
+						try { XF = Auxiliar.StringToDecimal(XF).ToString("G29", CultureInfo.InvariantCulture); }
 						catch { }
 						break;
 					case "YP":
 						YP = Auxiliar.Resultado(linea, '=');
-						try { YP = decimal.Parse(YP).ToString(); }
+						try { YP = Auxiliar.StringToDecimal(YP).ToString("G29", CultureInfo.InvariantCulture); }
 						catch { }
 						break;
 					case "YF":
 						YF = Auxiliar.Resultado(linea, '=');
-						try { YF = decimal.Parse(YF).ToString(); }
+						try { YF = Auxiliar.StringToDecimal(YF).ToString("G29", CultureInfo.InvariantCulture); }
 						catch { }
 						break;
 					case "ZP":
 						ZP = Auxiliar.Resultado(linea, '=');
-						try { ZP = decimal.Parse(ZP).ToString(); }
+						try { ZP = Auxiliar.StringToDecimal(ZP).ToString("G29", CultureInfo.InvariantCulture); }
 						catch { }
 						break;
 					case "ZF":
 						ZF = Auxiliar.Resultado(linea, '=');
-						try { ZF = decimal.Parse(ZF).ToString(); }
+						try { ZF = Auxiliar.StringToDecimal(ZF).ToString("G29", CultureInfo.InvariantCulture); }
 						catch { }
 						break;
 					case "D1":
 						D1 = Auxiliar.Resultado(linea, '=');
-						try { D1 = decimal.Parse(D1).ToString(); }
+						try { D1 = Auxiliar.StringToDecimal(D1).ToString("G29", CultureInfo.InvariantCulture); }
 						catch { }
 						break;
 					case "KI":
 						KI = Auxiliar.Resultado(linea, '=');
-						try { KI = decimal.Parse(KI).ToString(); }
+						try { KI = Auxiliar.StringToDecimal(KI).ToString("G29", CultureInfo.InvariantCulture); }
 						catch { }
 						break;
 					case "D2":
 						D2 = Auxiliar.Resultado(linea, '=');
-						try { D2 = decimal.Parse(D2).ToString(); }
+						try { D2 = Auxiliar.StringToDecimal(D2).ToString("G29", CultureInfo.InvariantCulture); }
 						catch { }
 						break;
 					case "MI":
 						MI = Auxiliar.Resultado(linea, '=');
-						try { MI = decimal.Parse(MI).ToString(); }
+						try { MI = Auxiliar.StringToDecimal(MI).ToString("G29", CultureInfo.InvariantCulture); }
 						catch { }
 						break;
 				}
@@ -256,7 +257,7 @@ class ProgramaOrigen
 				else if (D1 == "270" && MI == "1" && KI == "90")
 					origen = "4";
 			}
-			else
+			if (origen == "")
 			{
 				mensaje = "0101: Origen Not Found:XP=" + XP + ":XF=" + XF + ":YP=" + YP + ":YF=" + YF + ":ZP=" + ZP + ":ZF=" + ZF + ":D1=" + D1 + ":KI=" + KI + ":D2=" + D2 + ":MI=" + MI;
 			}

@@ -27,7 +27,7 @@ class ProgramaParametros
 				if (linea.Trim().Length != 0 && linea.Contains("=") && Auxiliar.Left (linea,3) != "KM=" && !linea.Contains("_mirror"))
 					parametros.Add(new Parametro(Auxiliar.SubField(linea, 1, '='), Auxiliar.Resultado(linea, '=')));
 				linea = sr.ReadLine();
-			} while (Auxiliar.Left(linea, 1) != "[" && Auxiliar.Left(linea, 1) != "]" && Auxiliar.Left(linea, 1) != "!" && Auxiliar.Left(linea, 1) != "$" && Auxiliar.Left(linea, 1) != "<");
+			} while (linea != null && Auxiliar.Left(linea, 1) != "[" && Auxiliar.Left(linea, 1) != "]" && Auxiliar.Left(linea, 1) != "!" && Auxiliar.Left(linea, 1) != "$" && Auxiliar.Left(linea, 1) != "<");
 		}
 		catch (Exception ex)
 		{

@@ -131,11 +131,10 @@ namespace FromMpr
         if (string.IsNullOrEmpty(miPrograma.Log)) return true;
         else return false;
       }
-      catch
+      catch (System.Exception e)
       {
-        // Keeps whatever Log the program had set before the exception; the exception message
-        // itself is not added.
-        log = miPrograma.Log;
+        // Keeps whatever Log the program had set before the exception and adds its message.
+        log = miPrograma.Log + e.Message;
         return false;
       }
     }

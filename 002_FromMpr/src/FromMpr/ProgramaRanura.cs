@@ -147,6 +147,7 @@ namespace FromMpr
             }
             res = res + "<THICK>" + espesor + "</THICK>";
             res = res + "<SIDE>0</SIDE>";
+            res = res + "<COND>" + condicion + "</COND>";
             res = res + "</Draw>";
       }
       catch (Exception e)

@@ -37,7 +37,7 @@ namespace FromMpr
       condicion="";
       mensaje="";
       distancia="";
-      angulo="";
+      angulo="0";
       // Defaults to "1", which means a single hole, so no repetition tags are written unless AN
       // changes it.
       repeticion="1";
