@@ -1,4 +1,6 @@
 using NetHelper;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 public class NetHelperTests
@@ -7,6 +9,17 @@ public class NetHelperTests
     {
         public string Value { get; set; }
         public string Value1 { get; set; }
+    }
+
+    class Named
+    {
+        public string Name { get; set; }
+    }
+
+    class Counted
+    {
+        public string Name { get; set; }
+        public int? Count { get; set; }
     }
 
     [Theory]
@@ -46,6 +59,43 @@ public class NetHelperTests
         Dimension d = new Dimension(1.5) { numberNotation = NumberNotation.Fractional };
         Assert.Equal("1 1/2", d.Text);
         Assert.Equal("1.5", d.ToFENLETRA());
+
+        Assert.Equal(-1.5, new Dimension("-1 1/2").Value, 6);
+        Assert.Equal(-1.5, new Dimension(" -1 1/2 ").Value, 6);
+        Assert.Equal("-1 1/2", new Dimension(-1.5) { numberNotation = NumberNotation.Fractional }.Text);
+        Assert.Equal("-1/2", new Dimension(-0.5) { numberNotation = NumberNotation.Fractional }.Text);
+        Assert.Equal("-3", new Dimension(-3) { numberNotation = NumberNotation.Fractional }.Text);
+        Assert.Null(JsonConvert.DeserializeObject<Dimension>(JsonConvert.SerializeObject((Dimension)null)));
+    }
+
+    [Fact]
+    public void FractionNumber_KeepsItsDenominatorAndSign()
+    {
+        Assert.Equal("1/4", new FractionNumber("0.3", 8).ToString());
+        FractionNumber f = new FractionNumber("-2");
+        f.Value = 3;
+        Assert.Equal((3.0, false), (f.Value, f.IsNegative));
+    }
+
+    [Fact]
+    public void FormulaField_ObjectOfSeveralPropertiesIsNoField()
+    {
+        Assert.Null(FormulaField.FromJson(JObject.Parse("{\"a\": 1, \"b\": 2}")));
+        Assert.Equal("5", FormulaField.FromJson(JObject.Parse("{\"+10\": 5}")).Value.ToString());
+    }
+
+    [Fact]
+    public void ObjectDictionary_RestoresNullableAndNullEntries()
+    {
+        ObjectDictionary<object> d = ObjectDictionary<object>.From(new Counted { Name = "a", Count = 4 });
+        Counted c = d.ToObject<Counted>();
+        Assert.Equal(("a", 4), (c.Name, c.Count));
+
+        R41Leaf[] leaves = FormulaFieldDictionaryList.From(new object[] { null, new R41Leaf { Value1 = "7" } }).ToObjectArray<R41Leaf>();
+        Assert.Null(leaves[0]);
+        Assert.Equal("7", leaves[1].Value1);
+
+        Assert.Equal("x", new Counted().CopyFromProperties(new Named { Name = "x" }).Name);
     }
 
     [Fact]

@@ -531,6 +531,13 @@ namespace FENLETRA {
             this.DecTime = 0;
             this.DecSign = 0;
             this.DateInput = 0; this.DateOutput = 5;
+
+            this.DecLSpecified = this.LUnitSpecified = this.DecWSpecified = this.WUnitSpecified = true;
+            this.DecThickSpecified = this.ThickUnitSpecified = this.DecHeightSpecified = this.HeightUnitSpecified = true;
+            this.DecSqrSpecified = this.SqrFactorSpecified = this.SqrUnitSpecified = true;
+            this.DecWeightSpecified = this.WeightUnitSpecified = this.DecWSqrSpecified = true;
+            this.DecCurrencySpecified = this.CUnitSpecified = this.DecTimeSpecified = this.DecSignSpecified = true;
+            this.DateInputSpecified = this.DateOutputSpecified = true;
         }
 
         [System.Xml.Serialization.XmlIgnore] public int precisionDecimals => (new int[] { this.DecL, this.DecW, this.DecThick, this.DecHeight }.Max());

@@ -25,9 +25,8 @@ namespace FENLETRA {
             int con = 0;
             var fm = FromJson(id, GetResourceString(id));
             foreach (var item in mapnames) {
-                // An unknown map name throws KeyNotFoundException from the indexer; the null check
-                // only covers entries mapped to null.
-                con += fm[item.Key]?.CheckFeatures(item.Value, featureLogs, optimizationType) ?? 0;
+                // An unknown map name, like one mapped to null, is skipped.
+                con += fm.GetValueOrDefault(item.Key)?.CheckFeatures(item.Value, featureLogs, optimizationType) ?? 0;
             }
             return con;
         }

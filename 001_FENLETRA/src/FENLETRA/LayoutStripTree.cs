@@ -144,6 +144,7 @@ namespace FENLETRA
             else {
               if( prevstrip != null ) {
                 prevstrip.children = new LayoutStripTree();
+                prevstrip.children.Layout = Layout;
                 prevstrip.children.Append( list, ref i, prevstrip );
               }
             }

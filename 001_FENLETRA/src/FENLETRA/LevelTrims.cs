@@ -28,13 +28,12 @@ namespace FENLETRA
         public bool UpdateLayoutTrims(bool bLevel1, bool bLevel2)
         {
             bool bNewdim = false;
-            // Pass 0 handles the front trim and pass 1 the rear; both are always called with true,
-            // whatever the pass.
+            // Pass 0 handles the front trim and pass 1 the rear.
             for (int i=0; i<2; i++)
             {
                 bool bFirst = i == 0;
                 var ts = bFirst ? FrontTrimStrip : RearTrimStrip;
-                if (ts.Strip != null && Layout.SetTrimFromStrip(StripsTree.orientation, true, ts.Strip))
+                if (ts.Strip != null && Layout.SetTrimFromStrip(StripsTree.orientation, bFirst, ts.Strip))
                 {
                     // The tree is shrunk only when the layout accepted the trim, and the result is
                     // true if either pass changed a size.

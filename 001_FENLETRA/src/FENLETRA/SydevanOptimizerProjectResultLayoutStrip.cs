@@ -331,7 +331,8 @@ namespace FENLETRA
             if (!H.Is0(remainderDistance))
             {
                 // Stech um den Restbetrag der Tafelbreite vergrößern
-                StripDist += StripCutThick + remainderDistance;
+                StripDist += (bWithSawKerf ? StripCutThick : 0) + remainderDistance;
+                return true;
             }
 
             return false;

@@ -226,7 +226,7 @@ namespace FENLETRA {
 
         public void UpdateFromTELRARA(TELRARA.Project telrara, TELRARA.DimConverter converter) {
             PostOptInfo = 4; PostOptInfoSpecified = true;
-            ResSquare = telrara.settings.sqrFactor; ResSquareSpecified = !NetHelper.H.Is0(telrara.settings.sqrFactor);
+            ResSquare = telrara.settings?.sqrFactor ?? 0; ResSquareSpecified = !NetHelper.H.Is0(telrara.settings?.sqrFactor);
             if (telrara?.settings?.remark != null) {
                 ResRemark1 = NetHelper.H.StringArrayElement(telrara.settings.remark, 0);
                 ResRemark2 = NetHelper.H.StringArrayElement(telrara.settings.remark, 1);

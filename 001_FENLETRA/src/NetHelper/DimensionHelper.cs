@@ -215,8 +215,9 @@ namespace NetHelper
 		public override Dimension ReadJson(JsonReader reader, Type objectType, Dimension existingValue,
 								  bool hasExistingValue, JsonSerializer serializer)
 		{
-			// Strings go through text parsing, so fractions are accepted. Any other token is
-			// converted to a number.
+			// Strings go through text parsing, so fractions are accepted. A null token stays null;
+			// any other token is converted to a number.
+			if (reader.TokenType == JsonToken.Null) return null;
 			return (reader.Value is string) ? new Dimension((string)reader.Value) : new Dimension(((object)reader.Value).Double());
 		}
 	}

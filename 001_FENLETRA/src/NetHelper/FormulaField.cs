@@ -50,7 +50,7 @@ namespace NetHelper
 					foreach (var prop in (JObject)o)
 						return new FormulaField() { Formula = prop.Key, Value = prop.Value };
 				}
-				else return new FormulaField() { Value = o, Formula = null };
+				else if (!H.IsJsonObject(o)) return new FormulaField() { Value = o, Formula = null };
 			}
 			return null;
 		}
@@ -213,10 +213,11 @@ namespace NetHelper
 			{
 				if (s?.Contains(mappingChar.ToString()) == true)
 				{
-					// The split limit of 2 keeps any further '=' inside the value. Entries without
-					// a key or value are dropped, and later duplicate keys overwrite earlier ones.
+					// The split limit of 2 keeps any further '=' inside the value; keys are trimmed, so
+					// "key = value" is read too. Entries without a key or value are dropped, and later
+					// duplicate keys overwrite earlier ones.
 					string[] v = s.Split(new[] { mappingChar }, 2, StringSplitOptions.RemoveEmptyEntries);
-					if (v.Length == 2) dc[v[0]] = v[1];
+					if (v.Length == 2) dc[v[0].Trim()] = v[1];
 				}
 			}
 			return dc;

@@ -22,7 +22,7 @@ namespace NetHelper
     public FractionNumber(string t, int maxdenom = FractionDenom)
     {
       m_maxdenom = maxdenom;
-      this.Set(t, FractionDenom);
+      this.Set(t, maxdenom);
     }
 
     public Boolean IsNegative { get { return m_sign == "-"; } }
@@ -32,6 +32,7 @@ namespace NetHelper
     {
       m_maxdenom = maxdenominator;
       m_getal = getal;
+      m_sign = null;
       if (Double.IsNaN(m_getal) || Double.IsInfinity(m_getal))
       {
         m_breukstr = null;
@@ -61,9 +62,10 @@ namespace NetHelper
       m_nominator = 0;
       m_denominator = 0;
       m_sign = null;
+      m_maxdenom = maxdenominator;
       if (CheckSyntax(getalstr))
       {
-        string[] breuken = getalstr.Split('/');
+        string[] breuken = m_breukstr.Split('/');
 
         if (breuken.Length >= 2)
         {
@@ -83,7 +85,7 @@ namespace NetHelper
           i_CalcString();
         }
         else
-          Set(H.Double(m_breukstr));
+          Set(H.Double(m_getalstr), maxdenominator);
       }
     }
 
@@ -129,8 +131,7 @@ namespace NetHelper
     protected bool CheckSyntax(string getalstr)
     {
       m_breukstr = getalstr;
-      // The result of Trim is discarded, so leading and trailing spaces stay in m_breukstr.
-      m_breukstr.Trim(' ');
+      m_breukstr = m_breukstr.Trim(' ');
       m_getalstr = m_breukstr;
       if (String.IsNullOrEmpty(m_breukstr))
         return false;
@@ -176,9 +177,9 @@ namespace NetHelper
     private int m_maxdenom = FractionDenom; // maximum cq. minimum denominator
     private void i_SimpleFraction()
     {
-      // Sign is the product of all three signs, so a zero integer part (Math.Sign 0) makes it 0
-      // and a value like -0.5 loses its minus here.
-      int sign = Math.Sign(m_nominator) * Math.Sign(m_denominator) * Math.Sign(m_integer);
+      // A nonzero integer part carries the sign; otherwise the fraction's signs decide, so -0.5
+      // keeps its minus.
+      int sign = m_integer != 0 ? Math.Sign(m_integer) : Math.Sign(m_nominator) * Math.Sign(m_denominator);
       this.m_nominator = Math.Abs(m_nominator);
       this.m_denominator = Math.Abs(m_denominator);
       this.m_integer = Math.Abs(m_integer);

@@ -553,9 +553,7 @@ namespace NetHelper
                 if (m.Success)
                 {
                     string s = m.Value.Length > 1 ? no.ToString("D" + m.Value.Length.ToString()) : no.ToString();
-                    // Regex.Replace swaps every run of '#', not just the first one, but each run
-                    // is replaced with the width taken from the first run.
-                    return regx.Replace(sFormat, s);
+                    return regx.Replace(sFormat, s, 1);
                 }
             }
             return sFormat + no.ToString();
@@ -745,7 +743,7 @@ namespace NetHelper
             }
             else if (o is Dictionary<string, object>)
             {
-                if (((Dictionary<string, object>)o).ContainsKey(entityname))
+                if (((Dictionary<string, object>)o).ContainsKey(entityname) && ((Dictionary<string, object>)o)[entityname] != null)
                     return ((Dictionary<string, object>)o)[entityname];
 
                 foreach (var e in (Dictionary<string, object>)o)
@@ -1175,16 +1173,17 @@ namespace NetHelper
         }
 
         /// <summary>
-        /// Copies the public writable properties of TResult, reading them by name from source. The
-        /// PropertyInfo comes from TResult, so GetValue throws if source is not a TResult.
+        /// Copies the public writable properties of TResult, reading them by name from source;
+        /// those that source lacks are left as they are.
         /// </summary>
         public static TResult CopyFromProperties<TResult, TSource> (this TResult result, TSource source)
         {
             PropertyInfo[] sourceProperties = typeof(TResult).GetProperties(BindingFlags.Instance | BindingFlags.Public);
             foreach (PropertyInfo pi in sourceProperties)
             {
-                if (pi.CanWrite)
-                    pi.SetValue(result, pi.GetValue(source));
+                PropertyInfo spi = typeof(TSource).GetProperty(pi.Name, BindingFlags.Instance | BindingFlags.Public);
+                if (pi.CanWrite && spi != null)
+                    pi.SetValue(result, spi.GetValue(source));
             }
             return result;
         }

@@ -59,11 +59,10 @@ namespace NetHelper
             {
                 try
                 {
-                    // A value that cannot be cast to T is silently ignored but still reported as
-                    // set.
+                    // A value that cannot be cast to T is ignored and reported as not set.
                     this[key] = (T)v;
                 }
-                catch (Exception) { }
+                catch (Exception) { return false; }
             }
             return true;
         }
@@ -141,7 +140,7 @@ namespace NetHelper
                                     {
                                         try
                                         {
-                                            object dstv = Convert.ChangeType(v, vtype);
+                                            object dstv = Convert.ChangeType(v, Nullable.GetUnderlyingType(vtype) ?? vtype);
                                             p.SetValue(o, dstv);
                                             count++;
                                         }
@@ -219,7 +218,8 @@ namespace NetHelper
 
         public FormulaField GetValueByFullName(string key)
         {
-            return (FormulaField)GetValue(BuildName(key));
+            string name = BuildName(key);
+            return name == null ? null : (FormulaField)GetValue(name);
         }
 
         public static new FormulaFieldDictionary From(object o)
@@ -265,7 +265,7 @@ namespace NetHelper
             var l = new List<T>();
             foreach(var d in this)
             {
-                l.Add(d.ToObject<T>());
+                l.Add(d == null ? default(T) : d.ToObject<T>());
             }
             return l.ToArray();
         }

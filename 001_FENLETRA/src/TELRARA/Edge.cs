@@ -165,7 +165,8 @@ namespace TELRARA
         EdgeMaxHeight = maxSheetThickness?.Value ?? 0,   //  up to 800mm	maximal template height
         EdgeMaxHeightSpecified = maxSheetThickness?.HasValue ?? false,
 
-        EdgePF = postformThickness?.Value ?? 0
+        EdgePF = postformThickness?.Value ?? 0,
+        EdgePFSpecified = postformThickness?.HasValue ?? false
       };
 
       // These fields are already set above, so copying the input properties must not overwrite
@@ -180,6 +181,7 @@ namespace TELRARA
         nameof(FENLETRA.SydevanOptimizerProjectResultEdge.EdgeCorr),
         nameof(FENLETRA.SydevanOptimizerProjectResultEdge.EdgeMinHeight),
         nameof(FENLETRA.SydevanOptimizerProjectResultEdge.EdgeMaxHeight),
+        nameof(FENLETRA.SydevanOptimizerProjectResultEdge.EdgePF),
       };
       // Other FENLETRA fields are filled from the stored input properties.
       inputProperties?.SetObjectProperties(d, exclude);

@@ -87,7 +87,7 @@ namespace TELRARA
       // A web source has no usable file name, so a temporary file name placed in destinationFolder
       // takes its place.
       if (IsHttpSource)
-        destinationPath = H.ChangePath(System.IO.Path.GetTempFileName(), destinationFolder, ext);
+        destinationPath = H.ChangePath(System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName()), destinationFolder, ext);
       else if (!string.IsNullOrEmpty(sourcePath))
         destinationPath = H.ChangePath(sourcePath, destinationFolder, ext);
       else

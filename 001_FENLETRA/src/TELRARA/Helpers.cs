@@ -20,7 +20,7 @@ namespace TELRARA
       if (string.IsNullOrEmpty(vector)) return null;
       // Surrounding quotes and spaces are removed before the bits are checked.
       vector = vector.Trim('\'', ' ');
-      if (vector.All((x) => '1'.Equals(x) || '0'.Equals(x)))
+      if (vector.Length == 4 && vector.All((x) => '1'.Equals(x) || '0'.Equals(x)))
       {
         // The bit positions are ROT0, ROT90, ROT180 and ROT270 in that order, for example "1010"
         // gives ROT0 and ROT180.

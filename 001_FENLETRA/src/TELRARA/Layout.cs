@@ -37,8 +37,7 @@ namespace TELRARA
 
       // consistency checks
       ValidateOnRead(this.Project?.GetMaterial(material, p?.settings?.optimizationType ?? OptimizationType.sheet, false));
-      // The machine is always looked up as a sheet machine, whatever the optimization type.
-      ValidateOnRead(this.Project?.GetMachine(machine, OptimizationType.sheet));
+      ValidateOnRead(this.Project?.GetMachine(machine, p?.settings?.optimizationType ?? OptimizationType.sheet));
 }
 
     public virtual void ValidateOnRead(Material m)
@@ -230,7 +229,7 @@ namespace TELRARA
         KeySpecified = true,
         LAYMACH = machine,
 
-        LaySheetNo = bins?[0]?.reference ?? 0,  // int	 	
+        LaySheetNo = bins?.FirstOrDefault()?.reference ?? 0,  // int	 	
         LaySheetNoSpecified = bins != null,
         LayL = length.Value,           // double (option)	 	
         LayLSpecified = true,

@@ -330,8 +330,8 @@ namespace TELRARA
                 // XY is the default and is not written; X or Y is stored as its integer value.
                 if (firstCuttingOrientation != OrientationXY.XY)
                     mch.MachineFileProperties.MachStrD1 = new SydevanOptimizerProjectMachineFileMachineFilePropertiesMachStrD1() { Value1 = H.Int(firstCuttingOrientation).ToString() };
-                // Only the first x blade thickness is written back, as MachBlade1L.
-                mch.MachineFileProperties.MachBlade1L = new SydevanOptimizerProjectMachineFileMachineFilePropertiesMachBlade1L() { Value1 = H.ToStringInvariant(H.Double(properties?.x?.bladeThickness?[0])) };
+                // Only the first y blade thickness is written back, as MachBlade1L, which it is read from.
+                mch.MachineFileProperties.MachBlade1L = new SydevanOptimizerProjectMachineFileMachineFilePropertiesMachBlade1L() { Value1 = H.ToStringInvariant(H.Double(properties?.y?.bladeThickness?[0])) };
                 // Flags that are false or null are not written, so the file keeps whatever the
                 // base class put there.
                 if (swapLT)

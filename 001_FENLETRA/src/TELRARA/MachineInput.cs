@@ -66,10 +66,8 @@ namespace TELRARA
                 res.KOPSNL = mi.headcutX?.ToObject<SydevanOptimizerProjectMachineFileKOPSNL>();
                 res.KOPSND = mi.headcutY?.ToObject<SydevanOptimizerProjectMachineFileKOPSND>();
                 res.KOSTEN = mi.costs?.ToObject<SydevanOptimizerProjectMachineFileKOSTEN>();
-                // The two cost lists have no null check, unlike the other sections, so each list
-                // must be present when mi is given.
-                res.SNIJKNLList = mi.costsX.ToObjectArray<SydevanOptimizerProjectMachineFileSNIJKNL>();
-                res.SNIJKNDList = mi.costsY.ToObjectArray<SydevanOptimizerProjectMachineFileSNIJKND>();
+                res.SNIJKNLList = mi.costsX?.ToObjectArray<SydevanOptimizerProjectMachineFileSNIJKNL>();
+                res.SNIJKNDList = mi.costsY?.ToObjectArray<SydevanOptimizerProjectMachineFileSNIJKND>();
             }
             return res;
         }

@@ -251,6 +251,7 @@ namespace TELRARA {
 					break;
 				case OptimizationType.sheet:
 				case OptimizationType.nesting:
+				case OptimizationType.trueShapeNesting:
 					if (Sheet?.TryGetValue(name, out Material2D m2d) == true)
 						material = m2d;
 					break;

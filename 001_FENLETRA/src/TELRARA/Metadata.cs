@@ -21,8 +21,7 @@ namespace TELRARA
         /// </summary>
         public static Metadata FromFENLETRA(SydevanOptimizerProject fenletra)
         {
-            // If the version string has no ';', split holds one element and split?[1] throws
-            // IndexOutOfRangeException.
+            // If the version string has no ';', it is all name and the version stays null.
             var split = fenletra?.Result?.ResultProperties?.ResOptimizerVersion?.Split(';');
             return new Metadata
             {
@@ -30,7 +29,7 @@ namespace TELRARA
                 timestampCreated = DateTime.Now.ToString("O"),
                 timestampEnd = DateTime.Now.ToString("O"),
                 optimizerName = split?[0],
-                optimizerVersion = split?[1]
+                optimizerVersion = split?.Length > 1 ? split[1] : null
             };
         }
     }

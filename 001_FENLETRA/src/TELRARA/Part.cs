@@ -157,8 +157,8 @@ namespace TELRARA
         protected virtual void MapProperties(SydevanOptimizerProjectResultPart p, DimConverter c)
         {
             var materialNo = p.Material?.Material;
-            // Unlike the productionBatch set below, clusters here receive the raw PartBatch
-            // whether or not batching is active.
+            // As for a part-file record, batch only counts toward cluster grouping when batching is
+            // active; productionBatch below takes the raw value.
             var batch = c?.R41Project?.IsPartBatchActive == true ? p.PartBatch : 0;
             var totalQty = H.Double(p.PartQty);
             var figPartId = c?.R41Project?.PartJoinFig == true ? p.FigurePart : null;
@@ -175,9 +175,9 @@ namespace TELRARA
             this.minQuantity = H.Double(p.PartQMin);
             this.maxQuantity = H.Double(p.PartQMax);
             this.edges = Edges.From(p.PartEdge1ID, p.PartEdge2ID, p.PartEdge3ID, p.PartEdge4ID);
-            this.clusterId = c.Project?.AddOrGetCluster(p.PartLevel, p.PartGroup, p.PartBatch, p.PartMat, c)?.name;
+            this.clusterId = c.Project?.AddOrGetCluster(p.PartLevel, p.PartGroup, batch, p.PartMat, c)?.name;
             this.sheetGroup = p.PartStdGroup;
-            this.productionBatch = batch;
+            this.productionBatch = p.PartBatch;
             this.specifics = Specifics.From(p.PartSpecific, SpecificsOperator.or, 1);
             this.draw = PartDrawList.From(p.PartDraw, c);
             this.partsFileName = c.R41Project?.GetPartsFile(p.PartFNo)?.PartFName;

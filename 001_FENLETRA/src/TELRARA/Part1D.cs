@@ -65,7 +65,7 @@ namespace TELRARA
         {
             var p = base.ToR41Part();
 
-            p.PartLeftPivot = leftAnglePivot;
+            p.PartLeftPivot = -1 * leftAnglePivot;
             p.PartLeftPivotSpecified = true;
             p.PartRightPivot = rightAnglePivot;
             p.PartRightPivotSpecified = true;
@@ -75,7 +75,7 @@ namespace TELRARA
             if (p.PartMeta == null)
                 p.PartMeta = metaString;
             else
-                p.PartMeta += ":" + metaString;
+                p.PartMeta += ";" + metaString;
 
             return p;
         }

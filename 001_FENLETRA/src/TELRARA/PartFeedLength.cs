@@ -64,9 +64,7 @@ namespace TELRARA
             // Widths and Values are read by the same index and must be the same length.
             for (int i = 0; i < Widths.Count; i++)
             {
-                // AppendLine adds a real line break after the row separator; Parse does not split
-                // on it, so it stays at the start of the next width cell.
-                result.AppendLine(Widths[i] + ";" + string.Join(";", Values[i]) + newLine);
+                result.Append(Widths[i] + ";" + string.Join(";", Values[i]) + newLine);
             }
             
             result.Append("");

@@ -244,14 +244,15 @@ namespace TELRARA
             {
                 if (materials == null) materials = new MaterialnD();
 
-                // Only length and sheet optimisation create a material here. Any other
-                // optimisation type leaves mat null, so the assignment below throws a
-                // NullReferenceException.
+                // Length optimisation creates a bar material; sheet and the nesting types, which
+                // share the sheet machines, a sheet material.
                 Material mat = null;
                 switch (optimizationType)
                 {
                     case OptimizationType.length: mat = new Material1D(); break;
-                    case OptimizationType.sheet: mat = new Material2D(); break;
+                    case OptimizationType.sheet:
+                    case OptimizationType.nesting:
+                    case OptimizationType.trueShapeNesting: mat = new Material2D(); break;
                     default:
                         break;
                 }

@@ -121,12 +121,11 @@ namespace TELRARA
             telrara.edges = new Dictionary<int, Edge>();
             if (fenletra.HasInputEdges)
             {
+                // The key is advanced by Edge.From through the ref parameter and runs on across
+                // the edge files, so every edge keeps an id of its own.
+                int key = 0;
                 foreach (FENLETRA.SydevanOptimizerProjectEdgeFile edgeProp in fenletra.EdgeCollection)
                 {
-                    // The key restarts at 0 for each edge file and is advanced by Edge.From
-                    // through the ref parameter, so edge ids can repeat across files and a later
-                    // edge with the same id replaces the earlier one.
-                    int key = 0;
                     foreach (FENLETRA.SydevanOptimizerProjectEdgeFileEdge edgeBand in edgeProp.EdgeList)
                     {
                         Edge edge = TELRARA.Edge.From(edgeBand, converter, edgeProp.ID, ref key);
@@ -134,7 +133,7 @@ namespace TELRARA
                     }
                 }
             }
-            else if (result.NofEdges > 0)
+            else if (result?.NofEdges > 0)
             {
                 foreach (FENLETRA.SydevanOptimizerProjectResultEdge edgeBand in result.EdgeList)
                 {
@@ -155,7 +154,7 @@ namespace TELRARA
             }
             // Parts and sheets are only attached through their material, so when the result has no
             // material list no parts or sheets are converted at all.
-            if (result.MaterialList != null)
+            if (result?.MaterialList != null)
             {
                 telrara.materials = new MaterialnD();
                 foreach (FENLETRA.SydevanOptimizerProjectResultMaterial material in result.MaterialList)
@@ -251,7 +250,7 @@ namespace TELRARA
                 telrara.RemoveDummyMaterials();
             else
             {
-                if (result.LayoutList != null)
+                if (result?.LayoutList != null)
                 {
                     telrara.layouts = new Pattern();
                     foreach (FENLETRA.SydevanOptimizerProjectResultLayout layout in result.LayoutList)

@@ -456,7 +456,7 @@ namespace TELRARA
 					throw new NotImplementedException($"Optimization type {c.OptimizationTypeFromFENLETRA} is not supported");
 			}
 			a.Project = c.Project;
-			a.Material = c.Project?.GetMaterial(s.Material.Material, c.OptimizationTypeFromFENLETRA, bAddIfNotExist: true);
+			a.Material = c.Project?.GetMaterial(s.Material?.Material, c.OptimizationTypeFromFENLETRA, bAddIfNotExist: true);
 			return a;
 		}
 

@@ -672,8 +672,11 @@ namespace TELRARA
         public override Date2 ReadJson(JsonReader reader, Type objectType, Date2 existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
 
-            // Parsing uses the current culture. Any text that does not parse, including a JSON
-            // null, reads as a null Date2 rather than a Date2 holding a null value.
+            // A date the reader already parsed is taken as it is; text is parsed with the current
+            // culture. Any text that does not parse, including a JSON null, reads as a null Date2
+            // rather than a Date2 holding a null value.
+            if (reader.Value is DateTime read)
+                return new Date2 { Value = read };
             if (DateTime.TryParse(reader.Value?.ToString(), out DateTime d))
                 return new Date2 { Value = d };
             return null;
