@@ -173,19 +173,13 @@ class Programa
                                     break;
                                 }
                             case "100"://Cabecera, recorrido de herramientas y comienzo de las operaciones
-                                if (Cabecera.Leer(ref linea, ref sr))
-                                {
-                                }
-                                else
+                                if (!Cabecera.Leer(ref linea, ref sr))
                                 {
                                     return false;
                                 }
                                 break;
                             case "101": //comentario 
-                                if (Cabecera.LeerComentario(ref linea, ref sr))
-                                {
-                                }
-                                else
+                                if (!Cabecera.LeerComentario(ref linea, ref sr))
                                 {
                                     return false;
                                 }
@@ -304,8 +298,8 @@ class Programa
                 // open path and ends the read normally.
                 while (linea != null && Auxiliar.Left(linea, 1) != "[" && Auxiliar.Left(linea, 1) != "]" && Auxiliar.Left(linea, 1) != "$" && Auxiliar.Left(linea, 1) != "<")
                 {
-                    linea = codigo = sr.ReadLine();
-                    if (codigo == null)
+                    linea = sr.ReadLine();
+                    if (linea == null)
                     {
                         if (recorrido != null)
                         {
