@@ -14,7 +14,7 @@ namespace FENLETRA
             // The variable cost is stored as a rate, e.g. 12 with denominator 4 gives 3; a missing
             // variable skips the division and stays null.
             if (this.variable != null)
-                this.variable = this.variable / (double)H.Double(s_denom, 1.0);
+                this.variable = this.variable / H.Double(s_denom, 1.0);
             this.factor = H.Double(s_nom);
         }
 

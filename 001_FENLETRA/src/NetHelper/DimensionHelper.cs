@@ -218,7 +218,7 @@ namespace NetHelper
 			// Strings go through text parsing, so fractions are accepted. A null token stays null;
 			// any other token is converted to a number.
 			if (reader.TokenType == JsonToken.Null) return null;
-			return (reader.Value is string) ? new Dimension((string)reader.Value) : new Dimension(((object)reader.Value).Double());
+			return (reader.Value is string) ? new Dimension((string)reader.Value) : new Dimension(reader.Value.Double());
 		}
 	}
 
@@ -231,7 +231,7 @@ namespace NetHelper
 		public override double ReadJson(JsonReader reader, Type objectType, double existingValue,
 								  bool hasExistingValue, JsonSerializer serializer)
 		{
-			return new Dimension(H.ToString((object)reader.Value)).Value;
+			return new Dimension(H.ToString(reader.Value)).Value;
 		}
 	}
 

@@ -20,7 +20,7 @@ namespace NetHelper
     /// </summary>
     public static class H
     {
-        #region Constanst
+        #region Constants
 
         private const double precision = 0.0000000001;
         private const decimal precisionM = 0.0000000001M;
@@ -180,7 +180,7 @@ namespace NetHelper
             if (string.IsNullOrEmpty(s))
                 return defval;
             string s2 = s.Trim().Replace(',', '.');
-            return (!string.IsNullOrEmpty(s2)) ? H.Double((object)s2, defval) : defval;
+            return (!string.IsNullOrEmpty(s2)) ? H.Double(s2, defval) : defval;
         }
         public static string NZ(object v, string defaultOnEmpty) { return !IsNullOrDBNull(v) ? NZ(Convert.ToString(v), defaultOnEmpty) : defaultOnEmpty; }
 

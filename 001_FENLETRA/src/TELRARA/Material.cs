@@ -113,7 +113,7 @@ namespace TELRARA {
 				MaterialStats stats = result.statistics ?? MaterialStats.InitStatistics(c.OptimizationTypeFromFENLETRA);
 				stats.layouts = layouts?.Count() ?? 0;
 				stats.stacks = layouts?.Sum(l => l.Books) ?? 0;
-				stats.bins = layouts?.Sum(l => (double)l.LayQty) ?? 0.0;
+				stats.bins = layouts?.Sum(l => l.LayQty) ?? 0.0;
 				stats.parts = r?.MatNofParts ?? 0;
 				stats.cuts = r?.MatNofCuts ?? 0;
 				// Per-layout values are multiplied by Books, e.g. 3 cut cycles on a layout with 4

@@ -43,8 +43,7 @@ namespace TELRARA
             try
             {
                 JObject jObject = JObject.Parse(s);
-                JToken jt = jObject.SelectToken("telraraParameters");
-                return jt;
+                return jObject.SelectToken("telraraParameters");
             }
             catch (Exception e)
             {
@@ -280,7 +279,7 @@ namespace TELRARA
                         parts = properties.ResNofParts,
                         cuttingTime = TimeSpan2.From(properties.ResCutTime),
                         cuttingLength = converter.ToDimension(properties.ResCutL * converter.LFactor),
-                        yield = (double)properties.ResYield,
+                        yield = properties.ResYield,
                         usage = new StatsSurface()
                         {
                             unit = converter.unit.ToString() + ((converter.OptimizationTypeFromFENLETRA==OptimizationType.length)?"":"²"),
@@ -462,7 +461,7 @@ namespace TELRARA
         /// </summary>
         public static FENLETRA2TELRARAData ConvertR41XML2TELRARA(FENLETRA2TELRARAData data)
         {
-            FENLETRA2TELRARAData ret = new FENLETRA2TELRARAData(data, "ASFJ");
+            FENLETRA2TELRARAData ret = new FENLETRA2TELRARAData(data, Project.fileExt);
             if (ret.IsValid)
             {
                 StringBuilder sb = new StringBuilder();
@@ -572,7 +571,7 @@ namespace TELRARA
                             telrara = MergeTELRARAData(telrara, sourceTelraraPath);
                             if (telrara != null)
                             {
-                                string mergedPath = NetHelper.H.SuffixToPathName( NetHelper.H.ChangePath(sourceTelraraPath, null, "ASFJ"), NetHelper.H.Coalescence(telraraSuffix, "_merged" ) );
+                                string mergedPath = NetHelper.H.SuffixToPathName( NetHelper.H.ChangePath(sourceTelraraPath, null, Project.fileExt), NetHelper.H.Coalescence(telraraSuffix, "_merged" ) );
                                 telrara.Save(mergedPath);
                             }
                         }
@@ -709,7 +708,7 @@ namespace TELRARA
         /// </summary>
         public static FENLETRA2TELRARAData GetTELRARAData(FENLETRA2TELRARAData data, out TELRARAData asfdata)
         {
-            FENLETRA2TELRARAData ret = new FENLETRA2TELRARAData(data, "ASFJ");
+            FENLETRA2TELRARAData ret = new FENLETRA2TELRARAData(data, Project.fileExt);
             if (ret.IsValid)
             {
                 StringBuilder sb = new StringBuilder();
